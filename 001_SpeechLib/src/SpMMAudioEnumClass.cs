@@ -1,0 +1,26 @@
+namespace SpeechLib;
+
+[global::System.Runtime.InteropServices.ComImport()]
+[global::System.Runtime.InteropServices.TypeLibType(((short)(530)))]
+[global::System.Runtime.InteropServices.Guid("AB1890A0-E91F-11D2-BB91-00C04F8EE6C0")]
+[global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+public class SpMMAudioEnumClass : IEnumSpObjectTokens, SpMMAudioEnum {
+    
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void Next([global::System.Runtime.InteropServices.In()] uint celt, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out ISpObjectToken pelt, out uint pceltFetched);
+    
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void Skip([global::System.Runtime.InteropServices.In()] uint celt);
+    
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void Reset();
+    
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void Clone([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out SpMMAudioEnum ppEnum);
+    
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void Item([global::System.Runtime.InteropServices.In()] uint Index, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out ISpObjectToken ppToken);
+    
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void GetCount(out uint pCount);
+}
