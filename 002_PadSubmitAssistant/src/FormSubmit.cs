@@ -1063,6 +1063,7 @@ namespace PadSubmitAssistant
             // The waiting image sits 100 pixels above the label; for example, with the label top
             // at 495 and a 104-pixel image, Top = 495 - 104 - 100 = 291.
             pictureBox2.Top = label1.Top - pictureBox2.Height - 100;
+            GlobalVariables.isRegister = IsRegister();
             submitASite(allSitesID[siteIndex]);
 
         }
@@ -1076,7 +1077,7 @@ namespace PadSubmitAssistant
         {
             toolStripStatusLabel2.Text = "";
             clickSubmit();
-            Site.submitASite(urlPad, aSubmitSite.id);
+            PadSubmitAssistant.Site.submitASite(urlPad, aSubmitSite.id);
             haveSubmittedNumber++;
             submitNextSite();
         }
@@ -1181,7 +1182,7 @@ namespace PadSubmitAssistant
         private void buttonMarkNotComplete_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel2.Text = "";
-            Site.UnSubmitASite(urlPad, aSubmitSite.id);
+            PadSubmitAssistant.Site.UnSubmitASite(urlPad, aSubmitSite.id);
             haveSubmittedNumber++;
             submitNextSite();
 
@@ -1333,7 +1334,7 @@ namespace PadSubmitAssistant
                 return;
 
             // int.Parse throws on an id that is not numeric.
-            bool ishave = Site.IsHaveSubmit(urlPad, int.Parse(siteID));
+            bool ishave = PadSubmitAssistant.Site.IsHaveSubmit(urlPad, int.Parse(siteID));
             // Equivalent to "not yet submitted, or reSubmit is on".
             if ((!ishave) || (ishave && reSubmit))
             {
