@@ -129,6 +129,7 @@ namespace PadSubmitAssistant.Tests
         {
             run.WriteSites(12);
             File.WriteAllText(Path.Combine(run.Folder, "license.xml"), "<license>ANN-LEE-1234</license>");
+            GlobalVariables.isRegister = true;
             RunDirectory.OnUiThread(() =>
             {
                 FormSubmit form = Program.Start(new[] { run.PadUrl });

@@ -223,8 +223,8 @@ namespace PadSubmitAssistant
 
         /// <summary>
         /// Same clipboard capture as GetRegCodePic, except that the control range comes from the
-        /// body of the frame named frameName and a named image is looked up in that frame's
-        /// document. A missing frame throws and so yields null.
+        /// body of the frame named frameName, and the image, by name or by index, is looked up in
+        /// that frame's document. A missing frame throws and so yields null.
         /// </summary>
         public static System.Drawing.Image GetRegCodePicFromIFrame(System.Windows.Forms.WebBrowser wbMail, string ImgName, string Src, string Alt, string frameName)
         {
@@ -240,7 +240,7 @@ namespace PadSubmitAssistant
                     i = GetPicIndexFromIFrame(wbMail, Src, Alt, frameName);
                     if (i == (-1))
                         return null;
-                    aRegCodeImage = (IHTMLControlElement)wbMail.Document.Images[i].DomElement;
+                    aRegCodeImage = (IHTMLControlElement)wbMail.Document.Window.Frames[frameName].Document.Images[i].DomElement;
                 }
                 else
                 {
