@@ -57,13 +57,12 @@ namespace SpeechLib
             ProcessStartInfo info = new ProcessStartInfo("espeak-ng", arguments);
             info.UseShellExecute = false;
             info.RedirectStandardInput = true;
-            Process espeak = Process.Start(info);
-            espeak.StandardInput.Write(Text);
-            espeak.StandardInput.Close();
-            if ((Flags & SpeechVoiceSpeakFlags.SVSFlagsAsync) == 0)
+            using (Process espeak = Process.Start(info))
             {
-                espeak.WaitForExit();
-                espeak.Dispose();
+                espeak.StandardInput.Write(Text);
+                espeak.StandardInput.Close();
+                if ((Flags & SpeechVoiceSpeakFlags.SVSFlagsAsync) == 0)
+                    espeak.WaitForExit();
             }
             return 1;
         }
