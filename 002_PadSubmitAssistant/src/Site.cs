@@ -103,7 +103,7 @@ namespace PadSubmitAssistant
                 record.SetAttribute("pad", urlPad);
                 record.SetAttribute("id", siteID.ToString());
                 doc.DocumentElement.AppendChild(record);
-                doc.Save(System.Environment.CurrentDirectory + "\\submitted.xml");
+                doc.Save(SubmittedPath);
             }
         }
 
@@ -117,7 +117,7 @@ namespace PadSubmitAssistant
             if (record != null)
             {
                 doc.DocumentElement.RemoveChild(record);
-                doc.Save(System.Environment.CurrentDirectory + "\\submitted.xml");
+                doc.Save(SubmittedPath);
             }
         }
 
@@ -130,12 +130,16 @@ namespace PadSubmitAssistant
             return doc.SelectNodes("/*/*");
         }
 
+        private static string SubmittedPath
+        {
+            get { return System.Environment.CurrentDirectory + "\\submitted.xml"; }
+        }
+
         private static XmlDocument LoadSubmitted()
         {
-            string xmlPath = System.Environment.CurrentDirectory + "\\submitted.xml";
             XmlDocument doc = new XmlDocument();
-            if (File.Exists(xmlPath))
-                doc.Load(xmlPath);
+            if (File.Exists(SubmittedPath))
+                doc.Load(SubmittedPath);
             else
                 doc.AppendChild(doc.CreateElement("submitted"));
             return doc;
