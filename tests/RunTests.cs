@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -100,6 +101,27 @@ namespace PadSubmitAssistant.Tests
                 RunDirectory.Click(form, "buttonClose");
                 Assert.True(form.IsDisposed);
                 Assert.True(form.abort);
+            });
+        }
+
+        [Fact]
+        public void AutoSubmitTimesOutEverySiteInTurn()
+        {
+            run.WriteSites(2);
+            RunDirectory.OnUiThread(() =>
+            {
+                FormSubmit form = Program.Start(new[] { run.PadUrl, "-autoSubmit" });
+                Timer timeout = (Timer)typeof(FormSubmit).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                timeout.Interval = 300;
+                form.Show();
+                DateTime giveUp = DateTime.Now.AddSeconds(20);
+                while (!form.IsDisposed && DateTime.Now < giveUp)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.True(form.IsDisposed, "the run stopped at " + form.Text);
+                Assert.Equal(2, form.haveSubmittedNumber);
             });
         }
 

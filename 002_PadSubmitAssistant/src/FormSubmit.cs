@@ -1386,12 +1386,13 @@ namespace PadSubmitAssistant
         }
 
         /// <summary>
-        /// After 180000 ms, it acts like the Next button, then turns itself off.
+        /// After 180000 ms, it turns itself off and acts like the Next button; submitASite turns it
+        /// on again for the next site.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            buttonClose_Click(sender, e);
             timer1.Enabled = false;
+            buttonClose_Click(sender, e);
         }
 
         /// <summary>
