@@ -93,5 +93,12 @@ namespace PadSubmitAssistant.Tests
             ((IDisposable)provider).Dispose();
             Assert.Equal(new[] { 100, 101, 102 }, connectionPoint.unadvised.OrderBy(cookie => cookie).ToArray());
         }
+
+        [Fact]
+        public void AudioMethodsTakeTheSlotsTheSystemAudioInterfaceGivesThem()
+        {
+            foreach (System.Reflection.MethodInfo method in typeof(ISpAudio).GetMethods())
+                Assert.Equal(Marshal.GetComSlotForMethodInfo(typeof(ISpMMSysAudio).GetMethod(method.Name)), Marshal.GetComSlotForMethodInfo(method));
+        }
     }
 }

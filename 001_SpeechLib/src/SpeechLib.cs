@@ -51,6 +51,8 @@ namespace SpeechLib
         void GetBufferInfo(out SPAUDIOBUFFERINFO pBuffInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetDefaultFormat(out Guid pFormatId, [Out] IntPtr ppCoMemWaveFormatEx);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        IntPtr EventHandle();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetVolumeLevel(out uint pLevel);
         [MethodImpl(MethodImplOptions.InternalCall)]
