@@ -114,15 +114,32 @@ namespace PadSubmitAssistant.Tests
                 Timer timeout = (Timer)typeof(FormSubmit).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 timeout.Interval = 300;
                 form.Show();
-                DateTime giveUp = DateTime.Now.AddSeconds(20);
-                while (!form.IsDisposed && DateTime.Now < giveUp)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(10);
-                }
+                Pump(form, 20000);
                 Assert.True(form.IsDisposed, "the run stopped at " + form.Text);
                 Assert.Equal(2, form.haveSubmittedNumber);
+
+                // A site moved past by hand leaves the next one its whole timeout.
+                form = Program.Start(new[] { run.PadUrl, "-autoSubmit" });
+                timeout = (Timer)typeof(FormSubmit).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                timeout.Interval = 2000;
+                form.Show();
+                Pump(form, 1000);
+                RunDirectory.Click(form, "buttonClose");
+                Pump(form, 1500);
+                Assert.False(form.IsDisposed, "the second site was cut off by the first site's timeout");
+                Pump(form, 20000);
+                Assert.True(form.IsDisposed, "the run stopped at " + form.Text);
             });
+        }
+
+        private static void Pump(Form form, int milliseconds)
+        {
+            DateTime giveUp = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!form.IsDisposed && DateTime.Now < giveUp)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         [Fact]

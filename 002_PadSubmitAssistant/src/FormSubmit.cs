@@ -199,10 +199,11 @@ namespace PadSubmitAssistant
             HttpWebRequest re = WebRequest.Create(url) as HttpWebRequest;
             HttpWebResponse response = re.GetResponse() as HttpWebResponse;
             Stream responseStream = response.GetResponseStream();
+            Stream stream = null;
 
             try
             {
-                Stream stream = new FileStream(path, FileMode.Create);
+                stream = new FileStream(path, FileMode.Create);
                 byte[] bArr = new byte[1024];
                 // Read returns 0 only at the end of the stream, which ends the loop.
                 int size = responseStream.Read(bArr, 0, (int)bArr.Length);
@@ -217,6 +218,13 @@ namespace PadSubmitAssistant
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // The file and the response are let go whether or not the copy finished.
+                if (stream != null)
+                    stream.Close();
+                response.Close();
             }
             return path;
         }
@@ -913,9 +921,9 @@ namespace PadSubmitAssistant
                     }
                     return;
                 }
-                // Only an empty btn_name and an empty or blank btn_value reach this; the loop
-                // returns after clicking the first button.
-                if (aSubmitSite.btn_name == "" && aSubmitSite.btn_value.Trim() == "")
+                // Only an empty btn_name and an absent, empty or blank btn_value reach this; the
+                // loop returns after clicking the first button.
+                if (aSubmitSite.btn_name == "" && (aSubmitSite.btn_value == null || aSubmitSite.btn_value.Trim() == ""))
                 {
                     int order = 0;
                     HtmlElementCollection objForms = webBrowser1.Document.GetElementsByTagName("button");
@@ -1206,7 +1214,8 @@ namespace PadSubmitAssistant
         /// <summary>
         /// Sets the control with this id to optionText, then selects an option in three passes:
         /// exact text, then text containing the part after the last "::", then the smallest LD
-        /// score. The option search covers every option on the page, not only those under id.
+        /// score. Only the options under id are searched, and a page without that id is left as
+        /// it is.
         /// </summary>
         private void fillCategory(string id, string optionText)
         {
@@ -1217,9 +1226,12 @@ namespace PadSubmitAssistant
                 // equals the text.
                 aCateggory.SetAttribute("value", optionText);
             }
+            // Options elsewhere on the page belong to other lists, so none of them is touched.
+            if (aCateggory == null)
+                return;
            
             bool isOptionSelected = false;
-            foreach (HtmlElement item in webBrowser1.Document.GetElementsByTagName("option"))
+            foreach (HtmlElement item in aCateggory.GetElementsByTagName("option"))
             {
                 if (item.InnerText == optionText)
                 {
@@ -1237,7 +1249,7 @@ namespace PadSubmitAssistant
             if (!isOptionSelected)
             {
                 string keyText = getKeyWord(optionText);
-                foreach (HtmlElement item in webBrowser1.Document.GetElementsByTagName("option"))
+                foreach (HtmlElement item in aCateggory.GetElementsByTagName("option"))
                 {
 
                     if (item.InnerText != null)
@@ -1259,7 +1271,7 @@ namespace PadSubmitAssistant
             {
                 StringCompute ast = new StringCompute();
                 int ld = 1000000;
-                foreach (HtmlElement item in webBrowser1.Document.GetElementsByTagName("option"))
+                foreach (HtmlElement item in aCateggory.GetElementsByTagName("option"))
                 {
                     if (item.InnerText != null)
                     {
@@ -1356,9 +1368,11 @@ namespace PadSubmitAssistant
                     manualFill = false;
                 }
                 // timer1 gives the site 180 seconds before moving on, and timer2 drives the
-                // countdown bar.
+                // countdown bar. timer1 is turned off first, because turning on a timer that still
+                // runs for the last site would not restart its count.
                 if (autoSubmit)
                 {
+                    timer1.Enabled = false;
                     timer1.Enabled = true;
                     timer2.Enabled = true;
                 }
