@@ -124,6 +124,11 @@ namespace PadSubmitAssistant
 			yourName = "";
 			license = "";
 			platform = "";
+			category = "";
+			contact_email = "";
+			regnow = "";
+			BMTMicro = "";
+			ShareIt = "";
 		}
 	}
 }
