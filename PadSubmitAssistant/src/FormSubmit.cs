@@ -120,11 +120,11 @@ namespace PadSubmitAssistant
         /// element name or id, or, when ImgName is empty, by the src/alt search in GetPicIndex. Any
         /// failure along the way returns null.
         /// </summary>
-        public static System.Drawing.Image GetRegCodePic(System.Windows.Forms.WebBrowser wbMail, string ImgName, string Src, string Alt)
+        public static System.Drawing.Image GetRegCodePic(System.Windows.Forms.WebBrowser browser, string ImgName, string Src, string Alt)
         {
             try
             {
-                HTMLDocument aHTMLDocument = (HTMLDocument)wbMail.Document.DomDocument;//cast to HtmlDocument
+                HTMLDocument aHTMLDocument = (HTMLDocument)browser.Document.DomDocument;//cast to HtmlDocument
                 HTMLBody bd = (HTMLBody)aHTMLDocument.body;//find HtmlBody
                 IHTMLControlRange aRange = (IHTMLControlRange)bd.createControlRange();//get its ControlRange
                 IHTMLControlElement aRegCodeImage;//we will fill the corresponding image object
@@ -133,14 +133,14 @@ namespace PadSubmitAssistant
                 // name, it is looked up in the All collection by that name or id.
                 if (ImgName == "")
                 {
-                    i = GetPicIndex(wbMail, Src, Alt);
+                    i = GetPicIndex(browser, Src, Alt);
                     if (i == (-1))
                         return null;
-                    aRegCodeImage = (IHTMLControlElement)wbMail.Document.Images[i].DomElement;
+                    aRegCodeImage = (IHTMLControlElement)browser.Document.Images[i].DomElement;
                 }
                 else
                 {
-                    aRegCodeImage = (IHTMLControlElement)wbMail.Document.All[ImgName].DomElement;
+                    aRegCodeImage = (IHTMLControlElement)browser.Document.All[ImgName].DomElement;
                 }
                 aRange.add(aRegCodeImage);//add the region code into the control range
                 // The browser's Copy command on a control range puts the image pixels on the
@@ -166,12 +166,12 @@ namespace PadSubmitAssistant
         /// true, so index 0 comes back whenever the page has any image. In alt mode, images without
         /// an alt are skipped.
         /// </summary>
-        public static int GetPicIndex(System.Windows.Forms.WebBrowser wbMail, string Src, string Alt)
+        public static int GetPicIndex(System.Windows.Forms.WebBrowser browser, string Src, string Alt)
         {
             int index = (-1);
-            for (int i = 0; i < wbMail.Document.Images.Count; i++)
+            for (int i = 0; i < browser.Document.Images.Count; i++)
             {
-                IHTMLImgElement image = (IHTMLImgElement)wbMail.Document.Images[i].DomElement;
+                IHTMLImgElement image = (IHTMLImgElement)browser.Document.Images[i].DomElement;
                 if (Alt == "")
                 {
                     if (image.src.Contains(Src))
@@ -234,25 +234,25 @@ namespace PadSubmitAssistant
         /// body of the frame named frameName, and the image, by name or by index, is looked up in
         /// that frame's document. A missing frame throws and so yields null.
         /// </summary>
-        public static System.Drawing.Image GetRegCodePicFromIFrame(System.Windows.Forms.WebBrowser wbMail, string ImgName, string Src, string Alt, string frameName)
+        public static System.Drawing.Image GetRegCodePicFromIFrame(System.Windows.Forms.WebBrowser browser, string ImgName, string Src, string Alt, string frameName)
         {
             try
             {
-                HTMLDocument aHTMLDocument = (HTMLDocument)wbMail.Document.Window.Frames[frameName].Document.DomDocument;//cast to HtmlDocument
+                HTMLDocument aHTMLDocument = (HTMLDocument)browser.Document.Window.Frames[frameName].Document.DomDocument;//cast to HtmlDocument
                 HTMLBody bd = (HTMLBody)aHTMLDocument.body;//find HtmlBody
                 IHTMLControlRange aRange = (IHTMLControlRange)bd.createControlRange();//get its ControlRange
                 IHTMLControlElement aRegCodeImage;//we will fill the corresponding image object
                 int i;
                 if (ImgName == "")
                 {
-                    i = GetPicIndexFromIFrame(wbMail, Src, Alt, frameName);
+                    i = GetPicIndexFromIFrame(browser, Src, Alt, frameName);
                     if (i == (-1))
                         return null;
-                    aRegCodeImage = (IHTMLControlElement)wbMail.Document.Window.Frames[frameName].Document.Images[i].DomElement;
+                    aRegCodeImage = (IHTMLControlElement)browser.Document.Window.Frames[frameName].Document.Images[i].DomElement;
                 }
                 else
                 {
-                    aRegCodeImage = (IHTMLControlElement)wbMail.Document.Window.Frames[frameName].Document.All[ImgName].DomElement;
+                    aRegCodeImage = (IHTMLControlElement)browser.Document.Window.Frames[frameName].Document.All[ImgName].DomElement;
                 }
                 aRange.add(aRegCodeImage);//add the region code into the control range
                 aRange.execCommand("Copy", false, null);//call windows operations to copy the image to clipboard
@@ -270,12 +270,12 @@ namespace PadSubmitAssistant
         /// Same matching rules as GetPicIndex, applied to the images of the frame named frameName;
         /// returns -1 when none match.
         /// </summary>
-        public static int GetPicIndexFromIFrame(System.Windows.Forms.WebBrowser wbMail, string Src, string Alt, string frameName)
+        public static int GetPicIndexFromIFrame(System.Windows.Forms.WebBrowser browser, string Src, string Alt, string frameName)
         {
             int index = (-1);
-            for (int i = 0; i < wbMail.Document.Window.Frames[frameName].Document.Images.Count; i++)
+            for (int i = 0; i < browser.Document.Window.Frames[frameName].Document.Images.Count; i++)
             {
-                IHTMLImgElement image = (IHTMLImgElement)wbMail.Document.Window.Frames[frameName].Document.Images[i].DomElement;
+                IHTMLImgElement image = (IHTMLImgElement)browser.Document.Window.Frames[frameName].Document.Images[i].DomElement;
                 if (Alt == "")
                 {
                     if (image.src.Contains(Src))
@@ -404,39 +404,39 @@ namespace PadSubmitAssistant
             if (!isOptionSelected)
             {
 
-                StringCompute ast = new StringCompute();
+                StringCompute stringCompute = new StringCompute();
                 decimal similarity = 0;
                 foreach (HtmlElement item in webBrowser1.Document.GetElementsByTagName("option"))
                 {
-                    ast.SpeedyCompute(item.InnerText, categoryText);
-                    if (ast.ComputeResult.Rate > similarity)
+                    stringCompute.SpeedyCompute(item.InnerText, categoryText);
+                    if (stringCompute.ComputeResult.Rate > similarity)
                     {
                         item.SetAttribute("selected", "selected");
-                        similarity = ast.ComputeResult.Rate;
+                        similarity = stringCompute.ComputeResult.Rate;
                     }
 
                 }
             }
-            HtmlElement aitem = webBrowser1.Document.GetElementById("edt_posting_pad_url");
-            aitem.SetAttribute("value", urlPad);
-            HtmlElement bitem = webBrowser1.Document.GetElementById("edt_posting_regnow_id");
-            bitem.SetAttribute("value", regnowId);
+            HtmlElement padUrlItem = webBrowser1.Document.GetElementById("edt_posting_pad_url");
+            padUrlItem.SetAttribute("value", urlPad);
+            HtmlElement regnowItem = webBrowser1.Document.GetElementById("edt_posting_regnow_id");
+            regnowItem.SetAttribute("value", regnowId);
             pictureBox1.Image = GetRegCodePic(webBrowser1, "", "", "Captcha verification code");
-            string batchFile = "";
+            string captchaCode = "";
             // ShowDialog blocks until the captcha dialog closes; the text typed there is then
             // written into the captcha field.
             FormCaptcha afm = new FormCaptcha();
             afm.captchaImage = pictureBox1.Image;
             afm.setImage();
             afm.ShowDialog();
-            batchFile = afm.captchaString;
+            captchaCode = afm.captchaString;
 
-            HtmlElement citem = webBrowser1.Document.GetElementById("edt_posting_captcha_code");
-            citem.SetAttribute("value", batchFile);
-            HtmlElementCollection Bs = webBrowser1.Document.All;
-            foreach (HtmlElement B in Bs)
+            HtmlElement captchaItem = webBrowser1.Document.GetElementById("edt_posting_captcha_code");
+            captchaItem.SetAttribute("value", captchaCode);
+            HtmlElementCollection elements = webBrowser1.Document.All;
+            foreach (HtmlElement element in elements)
             {
-                B.GetAttribute("value").Contains("Submit Software");
+                element.GetAttribute("value").Contains("Submit Software");
             }
         }
         /// <summary>
@@ -574,23 +574,23 @@ namespace PadSubmitAssistant
                 // when in_table is set.
                 if (aSubmitSite.in_table == 0 && aSubmitSite.have_same_name_padurl == 0)
                 {
-                    HtmlElement aitem = webBrowser1.Document.GetElementById(aSubmitSite.id_pad_url);
-                    if (aitem != null)
+                    HtmlElement padUrlItem = webBrowser1.Document.GetElementById(aSubmitSite.id_pad_url);
+                    if (padUrlItem != null)
                     {
-                        aitem.SetAttribute("value", urlPad);
-                        aitem.Focus();
+                        padUrlItem.SetAttribute("value", urlPad);
+                        padUrlItem.Focus();
                     }
                 }
                 else if(aSubmitSite.in_table == 0)
                 {
                     // Every input whose name equals the configured value receives the link, not
                     // only the first.
-                    HtmlElementCollection cols = webBrowser1.Document.GetElementsByTagName("input");
-                    foreach (HtmlElement col in cols)
+                    HtmlElementCollection inputs = webBrowser1.Document.GetElementsByTagName("input");
+                    foreach (HtmlElement input in inputs)
                     {
-                        if (col.GetAttribute("name") == aSubmitSite.id_pad_url)
+                        if (input.GetAttribute("name") == aSubmitSite.id_pad_url)
                         {
-                            col.SetAttribute("value", urlPad);
+                            input.SetAttribute("value", urlPad);
                         }
                     }
                 }
@@ -602,10 +602,10 @@ namespace PadSubmitAssistant
                 // does not follow the in_table setting.
                 if (aSubmitSite.id_contact_email != null)
                 {
-                    HtmlElement bitem = webBrowser1.Document.GetElementById(aSubmitSite.id_contact_email);
-                    if (bitem != null)
+                    HtmlElement emailItem = webBrowser1.Document.GetElementById(aSubmitSite.id_contact_email);
+                    if (emailItem != null)
                     {
-                        bitem.SetAttribute("value", myEmail);
+                        emailItem.SetAttribute("value", myEmail);
                     }
                 }
                 // Each payment ID follows the same rule: with in_table set to 0 it is set by id if
@@ -615,10 +615,10 @@ namespace PadSubmitAssistant
                 {
                     if (aSubmitSite.id_regnow != null)
                     {
-                        HtmlElement citem = webBrowser1.Document.GetElementById(aSubmitSite.id_regnow);
-                        if (citem != null)
+                        HtmlElement regnowItem = webBrowser1.Document.GetElementById(aSubmitSite.id_regnow);
+                        if (regnowItem != null)
                         {
-                            citem.SetAttribute("value", regnowId);
+                            regnowItem.SetAttribute("value", regnowId);
                         }
                     }
                 }
@@ -630,10 +630,10 @@ namespace PadSubmitAssistant
                 {
                     if (aSubmitSite.id_shareit != null)
                     {
-                        HtmlElement ditem = webBrowser1.Document.GetElementById(aSubmitSite.id_shareit);
-                        if (ditem != null)
+                        HtmlElement shareItItem = webBrowser1.Document.GetElementById(aSubmitSite.id_shareit);
+                        if (shareItItem != null)
                         {
-                            ditem.SetAttribute("value", shareItId);
+                            shareItItem.SetAttribute("value", shareItId);
                         }
                     }
                 }
@@ -645,10 +645,10 @@ namespace PadSubmitAssistant
                 {
                     if (aSubmitSite.id_Plimus != null)
                     {
-                        HtmlElement eitem = webBrowser1.Document.GetElementById(aSubmitSite.id_Plimus);
-                        if (eitem != null)
+                        HtmlElement plimusItem = webBrowser1.Document.GetElementById(aSubmitSite.id_Plimus);
+                        if (plimusItem != null)
                         {
-                            eitem.SetAttribute("value", plimusId);
+                            plimusItem.SetAttribute("value", plimusId);
                         }
                     }
                 }
@@ -661,10 +661,10 @@ namespace PadSubmitAssistant
                 {
                     if (aSubmitSite.id_esellerate != null)
                     {
-                        HtmlElement fitem = webBrowser1.Document.GetElementById(aSubmitSite.id_esellerate);
-                        if (fitem != null)
+                        HtmlElement esellerateItem = webBrowser1.Document.GetElementById(aSubmitSite.id_esellerate);
+                        if (esellerateItem != null)
                         {
-                            fitem.SetAttribute("value", esellerateId);
+                            esellerateItem.SetAttribute("value", esellerateId);
                         }
                     }
                 }
@@ -676,10 +676,10 @@ namespace PadSubmitAssistant
                 {
                     if (aSubmitSite.id_sell_shareware != null)
                     {
-                        HtmlElement gitem = webBrowser1.Document.GetElementById(aSubmitSite.id_sell_shareware);
-                        if (gitem != null)
+                        HtmlElement sellSharewareItem = webBrowser1.Document.GetElementById(aSubmitSite.id_sell_shareware);
+                        if (sellSharewareItem != null)
                         {
-                            gitem.SetAttribute("value", sellSharewareId);
+                            sellSharewareItem.SetAttribute("value", sellSharewareId);
                         }
                     }
                 }
@@ -691,10 +691,10 @@ namespace PadSubmitAssistant
                 {
                     if (aSubmitSite.id_bmtMicro != null)
                     {
-                        HtmlElement hitem = webBrowser1.Document.GetElementById(aSubmitSite.id_bmtMicro);
-                        if (hitem != null)
+                        HtmlElement bmtMicroItem = webBrowser1.Document.GetElementById(aSubmitSite.id_bmtMicro);
+                        if (bmtMicroItem != null)
                         {
-                            hitem.SetAttribute("value", bmtMicroId);
+                            bmtMicroItem.SetAttribute("value", bmtMicroId);
                         }
                     }
                 }
@@ -708,16 +708,16 @@ namespace PadSubmitAssistant
                 // left alone.
                 if (aSubmitSite.captcha == 1)
                 {
-                    string abc = "";
+                    string captchaCode = "";
                     if (aSubmitSite.id_captcha != null)
                     {
-                        HtmlElement captchas = webBrowser1.Document.GetElementById(aSubmitSite.id_captcha);
-                        if (captchas != null)
+                        HtmlElement captchaItem = webBrowser1.Document.GetElementById(aSubmitSite.id_captcha);
+                        if (captchaItem != null)
                         {
-                            captchas.Focus();
-                            abc = captchas.GetAttribute("value");
+                            captchaItem.Focus();
+                            captchaCode = captchaItem.GetAttribute("value");
                         }
-                        if (abc.Trim() == "" && captchas != null)
+                        if (captchaCode.Trim() == "" && captchaItem != null)
                         {
                             // Nulls become "" because GetRegCodePic compares the name with "" and
                             // calls Contains on src and alt; a null there would throw and be
@@ -760,10 +760,10 @@ namespace PadSubmitAssistant
                                     if (!timer2.Enabled)
                                         timer2.Enabled = true;
                                 }
-                                abc = afm.captchaString;
-                                if (captchas != null)
+                                captchaCode = afm.captchaString;
+                                if (captchaItem != null)
                                 {
-                                    captchas.SetAttribute("value", abc);
+                                    captchaItem.SetAttribute("value", captchaCode);
                                 }
                             }
                         }
@@ -774,10 +774,10 @@ namespace PadSubmitAssistant
                     // Without a captcha, the named field, if present, still gets focus.
                     if (aSubmitSite.id_captcha != null && aSubmitSite.id_captcha != "")
                     {
-                        HtmlElement captchas = webBrowser1.Document.GetElementById(aSubmitSite.id_captcha);
-                        if (captchas != null)
+                        HtmlElement captchaItem = webBrowser1.Document.GetElementById(aSubmitSite.id_captcha);
+                        if (captchaItem != null)
                         {
-                            captchas.Focus();
+                            captchaItem.Focus();
                         }
                     }
                 }
@@ -825,14 +825,14 @@ namespace PadSubmitAssistant
                             }
                             else if (aSubmitSite.id_captcha != null)
                             {
-                                HtmlElement captchas = webBrowser1.Document.GetElementById(aSubmitSite.id_captcha);
-                                if (captchas != null)
+                                HtmlElement captchaItem = webBrowser1.Document.GetElementById(aSubmitSite.id_captcha);
+                                if (captchaItem != null)
                                 {
-                                    string abc = captchas.GetAttribute("value");
+                                    string captchaCode = captchaItem.GetAttribute("value");
                                     // With a captcha, the click happens only once the field holds
                                     // text; otherwise the user is prompted, by voice if enabled,
                                     // and the page stays as it is.
-                                    if (abc.Trim() != "")
+                                    if (captchaCode.Trim() != "")
                                     {
                                         clickSubmit();
                                         submitCount++;
@@ -907,15 +907,15 @@ namespace PadSubmitAssistant
                 if (aSubmitSite.btn_value != null && aSubmitSite.btn_value.Trim() != "")
                 {
                     int order = 0;
-                    HtmlElementCollection Bs = webBrowser1.Document.All;
-                    foreach (HtmlElement B in Bs)
+                    HtmlElementCollection elements = webBrowser1.Document.All;
+                    foreach (HtmlElement element in elements)
                     {
                         order++;
                         toolStripStatusLabel2.Text = "auto submit... (" + order.ToString() + ")";
                         Application.DoEvents();
-                        if (B.GetAttribute("value").Contains(aSubmitSite.btn_value))
+                        if (element.GetAttribute("value").Contains(aSubmitSite.btn_value))
                         {
-                            B.InvokeMember("click");
+                            element.InvokeMember("click");
 
                         }
                     }
@@ -926,13 +926,13 @@ namespace PadSubmitAssistant
                 if (aSubmitSite.btn_name == "" && (aSubmitSite.btn_value == null || aSubmitSite.btn_value.Trim() == ""))
                 {
                     int order = 0;
-                    HtmlElementCollection objForms = webBrowser1.Document.GetElementsByTagName("button");
-                    foreach (HtmlElement f in objForms)
+                    HtmlElementCollection buttons = webBrowser1.Document.GetElementsByTagName("button");
+                    foreach (HtmlElement button in buttons)
                     {
                         order++;
                         toolStripStatusLabel2.Text = "auto submit... (" + order.ToString() + ")";
                         Application.DoEvents();
-                        f.InvokeMember("click");
+                        button.InvokeMember("click");
                         return;
                     }
 
@@ -958,18 +958,18 @@ namespace PadSubmitAssistant
         /// </summary>
         void softpedia(Object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            HtmlElement item = webBrowser1.Document.GetElementById("pad_url");
-            item.SetAttribute("value", urlPad);
-            HtmlElement item2 = webBrowser1.Document.GetElementById("contact_email");
-            item2.SetAttribute("value", myEmail);
-            HtmlElement item3 = webBrowser1.Document.GetElementById("regnow");
-            item3.SetAttribute("value", regnowId);
-            HtmlElementCollection Bs = webBrowser1.Document.All;
-            foreach (HtmlElement B in Bs)
+            HtmlElement padUrlItem = webBrowser1.Document.GetElementById("pad_url");
+            padUrlItem.SetAttribute("value", urlPad);
+            HtmlElement emailItem = webBrowser1.Document.GetElementById("contact_email");
+            emailItem.SetAttribute("value", myEmail);
+            HtmlElement regnowItem = webBrowser1.Document.GetElementById("regnow");
+            regnowItem.SetAttribute("value", regnowId);
+            HtmlElementCollection elements = webBrowser1.Document.All;
+            foreach (HtmlElement element in elements)
             {
-                if (B.GetAttribute("value").Contains("SUBMIT PAD FILE"))
+                if (element.GetAttribute("value").Contains("SUBMIT PAD FILE"))
                 {
-                    B.InvokeMember("click");
+                    element.InvokeMember("click");
                 }
             }
         }
@@ -996,10 +996,10 @@ namespace PadSubmitAssistant
                 {
                     regnowCheckType.SetAttribute("checked", "true");
                 }
-                HtmlElement item = webBrowser1.Document.GetElementById(aSubmitSite.id_regnow);//HTML input id
-                if (item != null)
+                HtmlElement regnowItem = webBrowser1.Document.GetElementById(aSubmitSite.id_regnow);//HTML input id
+                if (regnowItem != null)
                 {
-                    item.SetAttribute("value", regnowId);
+                    regnowItem.SetAttribute("value", regnowId);
                 } 
             }
             if (element5ID.Trim() != "")
@@ -1009,10 +1009,10 @@ namespace PadSubmitAssistant
                 {
                     element5Check.SetAttribute("checked", "true");
                 }
-                HtmlElement item2 = webBrowser1.Document.GetElementById(aSubmitSite.id_element5);
-                if (item2 != null)
+                HtmlElement element5Item = webBrowser1.Document.GetElementById(aSubmitSite.id_element5);
+                if (element5Item != null)
                 {
-                    item2.SetAttribute("value", element5ID);
+                    element5Item.SetAttribute("value", element5ID);
                 } 
             }
             if (esellerateId.Trim() != "")
@@ -1022,10 +1022,10 @@ namespace PadSubmitAssistant
                 {
                     esellerateCheck.SetAttribute("checked", "true");
                 }
-                HtmlElement item3 = webBrowser1.Document.GetElementById(aSubmitSite.id_esellerate);
-                if (item3 != null)
+                HtmlElement esellerateItem = webBrowser1.Document.GetElementById(aSubmitSite.id_esellerate);
+                if (esellerateItem != null)
                 {
-                    item3.SetAttribute("value", esellerateId);
+                    esellerateItem.SetAttribute("value", esellerateId);
                 } 
             }
             if(regnowId.Trim()=="" && element5ID.Trim()=="" && esellerateId.Trim()=="")
@@ -1219,19 +1219,19 @@ namespace PadSubmitAssistant
         /// </summary>
         private void fillCategory(string id, string optionText)
         {
-            HtmlElement aCateggory = webBrowser1.Document.GetElementById(id);
-            if (aCateggory != null)
+            HtmlElement aCategory = webBrowser1.Document.GetElementById(id);
+            if (aCategory != null)
             {
                 // Setting the value directly selects the matching option when an option's value
                 // equals the text.
-                aCateggory.SetAttribute("value", optionText);
+                aCategory.SetAttribute("value", optionText);
             }
             // Options elsewhere on the page belong to other lists, so none of them is touched.
-            if (aCateggory == null)
+            if (aCategory == null)
                 return;
            
             bool isOptionSelected = false;
-            foreach (HtmlElement item in aCateggory.GetElementsByTagName("option"))
+            foreach (HtmlElement item in aCategory.GetElementsByTagName("option"))
             {
                 if (item.InnerText == optionText)
                 {
@@ -1249,7 +1249,7 @@ namespace PadSubmitAssistant
             if (!isOptionSelected)
             {
                 string keyText = getKeyWord(optionText);
-                foreach (HtmlElement item in aCateggory.GetElementsByTagName("option"))
+                foreach (HtmlElement item in aCategory.GetElementsByTagName("option"))
                 {
 
                     if (item.InnerText != null)
@@ -1271,12 +1271,12 @@ namespace PadSubmitAssistant
             {
                 StringCompute ast = new StringCompute();
                 int ld = 1000000;
-                foreach (HtmlElement item in aCateggory.GetElementsByTagName("option"))
+                foreach (HtmlElement item in aCategory.GetElementsByTagName("option"))
                 {
                     if (item.InnerText != null)
                     {
-                        LDMaker cMaker = new LDMaker(item.InnerText, optionText);
-                        int aRet = cMaker.GetLD();
+                        LDMaker ldMaker = new LDMaker(item.InnerText, optionText);
+                        int aRet = ldMaker.GetLD();
                         if (aRet < ld)
                         {
                             item.SetAttribute("selected", "selected");
@@ -1288,11 +1288,11 @@ namespace PadSubmitAssistant
                 }
             }
             // Invoking onchange runs any page script tied to the list; a failure there is ignored.
-            if (aCateggory != null)
+            if (aCategory != null)
             {
                 try
                 {
-                    aCateggory.InvokeMember("onchange");
+                    aCategory.InvokeMember("onchange");
                 }
                 catch
                 {
@@ -1346,9 +1346,9 @@ namespace PadSubmitAssistant
                 return;
 
             // int.Parse throws on an id that is not numeric.
-            bool ishave = PadSubmitAssistant.Site.IsHaveSubmit(urlPad, int.Parse(siteID));
+            bool isSubmitted = PadSubmitAssistant.Site.IsHaveSubmit(urlPad, int.Parse(siteID));
             // Equivalent to "not yet submitted, or reSubmit is on".
-            if ((!ishave) || (ishave && reSubmit))
+            if ((!isSubmitted) || (isSubmitted && reSubmit))
             {
                 // The title carries the submission URL so that autofill can match the loaded page
                 // against it.
