@@ -168,7 +168,6 @@ namespace PadSubmitAssistant
         /// </summary>
         public static int GetPicIndex(System.Windows.Forms.WebBrowser browser, string Src, string Alt)
         {
-            int index = (-1);
             for (int i = 0; i < browser.Document.Images.Count; i++)
             {
                 IHTMLImgElement image = (IHTMLImgElement)browser.Document.Images[i].DomElement;
@@ -186,7 +185,7 @@ namespace PadSubmitAssistant
                     }
                 }
             }
-            return index;
+            return -1;
         }
         /// <summary>
         /// Streams the response body of url into path in 1024-byte chunks, creating or overwriting
@@ -206,11 +205,11 @@ namespace PadSubmitAssistant
                 stream = new FileStream(path, FileMode.Create);
                 byte[] bArr = new byte[1024];
                 // Read returns 0 only at the end of the stream, which ends the loop.
-                int size = responseStream.Read(bArr, 0, (int)bArr.Length);
+                int size = responseStream.Read(bArr, 0, bArr.Length);
                 while (size > 0)
                 {
                     stream.Write(bArr, 0, size);
-                    size = responseStream.Read(bArr, 0, (int)bArr.Length);
+                    size = responseStream.Read(bArr, 0, bArr.Length);
                 }
                 stream.Close();
                 responseStream.Close();
@@ -272,7 +271,6 @@ namespace PadSubmitAssistant
         /// </summary>
         public static int GetPicIndexFromIFrame(System.Windows.Forms.WebBrowser browser, string Src, string Alt, string frameName)
         {
-            int index = (-1);
             for (int i = 0; i < browser.Document.Window.Frames[frameName].Document.Images.Count; i++)
             {
                 IHTMLImgElement image = (IHTMLImgElement)browser.Document.Window.Frames[frameName].Document.Images[i].DomElement;
@@ -290,7 +288,7 @@ namespace PadSubmitAssistant
                     }
                 }
             }
-            return index;
+            return -1;
         }
         /// <summary>
         /// Sets the value of the element with id idName. The setter is reached only when the page
@@ -337,10 +335,9 @@ namespace PadSubmitAssistant
             try
             {
 
-                SpeechVoiceSpeakFlags vs = new SpeechVoiceSpeakFlags();
                 SpVoice v = new SpVoiceClass();
                 v.Voice = v.GetVoices(string.Empty, string.Empty).Item(0);
-                v.Speak(strText, vs);
+                v.Speak(strText, SpeechVoiceSpeakFlags.SVSFDefault);
             }
             catch (Exception ex)
             {
@@ -356,8 +353,7 @@ namespace PadSubmitAssistant
         private void setLabel1Position()
         {
             int x, y;
-            Rectangle r = Screen.PrimaryScreen.Bounds; 
-            x = r.Width;
+            x = Screen.PrimaryScreen.Bounds.Width;
             y = Screen.PrimaryScreen.Bounds.Height;
             label1.Left = x / 2 - label1.Width / 2;
             label1.Top = y / 2 - label1.Height;
@@ -1269,7 +1265,6 @@ namespace PadSubmitAssistant
             // last one marked is the one chosen.
             if (!isOptionSelected)
             {
-                StringCompute ast = new StringCompute();
                 int ld = 1000000;
                 foreach (HtmlElement item in aCategory.GetElementsByTagName("option"))
                 {
@@ -1415,7 +1410,7 @@ namespace PadSubmitAssistant
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            if (progressBar2.Value < 180)
+            if (progressBar2.Value < progressBar2.Maximum)
             {
                 progressBar2.Value += 1;
             }
