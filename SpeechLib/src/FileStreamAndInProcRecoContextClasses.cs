@@ -3,8 +3,8 @@ namespace SpeechLib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("947812B3-2AE1-4644-BA86-9E90DED7EC91")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpFileStreamClass : ISpeechFileStream, SpFileStream, ISpStream {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -80,8 +80,8 @@ namespace SpeechLib {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SpeechLib._ISpeechRecoContextEvents\0\0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("73AD6842-ACE0-45E8-A4DD-8795881A2C2A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpInProcRecoContextClass : ISpeechRecoContext, SpInProcRecoContext, _ISpeechRecoContextEvents_Event, ISpRecoContext, ISpRecoContext2, ISpPhoneticAlphabetSelection {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(12)]

@@ -134,7 +134,7 @@ namespace SpeechLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void SetId([In, MarshalAs(UnmanagedType.BStr)] string Id, [In] bool CreateIfNotExist = false);
 
-		[DispId(4), TypeLibFunc((short)64)]
+		[DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ISpeechDataKey GetDataKey([In] SpeechDataKeyLocation Location = SpeechDataKeyLocation.SDKLDefaultLocation);

@@ -2,9 +2,9 @@ namespace SpeechLib;
 
 [global::System.Runtime.InteropServices.ComImport]
 [global::System.Runtime.InteropServices.ComConversionLoss]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 [global::System.Runtime.InteropServices.Guid("41B89B6B-9399-11D2-9623-00C04F8EE628")]
-[global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public class SpInprocRecognizerClass : ISpeechRecognizer, SpInprocRecognizer, ISpRecognizer, ISpRecognizer2, ISpRecognizer3, ISpSerializeState {
     
     [global::System.Runtime.InteropServices.DispId(9)]
@@ -22,22 +22,22 @@ public class SpInprocRecognizerClass : ISpeechRecognizer, SpInprocRecognizer, IS
     public virtual extern SpAudioFormat GetFormat([global::System.Runtime.InteropServices.In()] SpeechFormatType Type);
     
     [global::System.Runtime.InteropServices.DispId(12)]
-    [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern bool SetPropertyNumber([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [global::System.Runtime.InteropServices.In()] int Value);
     
     [global::System.Runtime.InteropServices.DispId(13)]
-    [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern bool GetPropertyNumber([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] ref int Value);
     
     [global::System.Runtime.InteropServices.DispId(14)]
-    [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern bool SetPropertyString([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
     
     [global::System.Runtime.InteropServices.DispId(15)]
-    [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+    [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern bool GetPropertyString([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
     

@@ -1,9 +1,9 @@
 namespace SpeechLib;
 
 [global::System.Runtime.InteropServices.ComImport()]
-[global::System.Runtime.InteropServices.TypeLibType(((short)(530)))]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
 [global::System.Runtime.InteropServices.Guid("AB1890A0-E91F-11D2-BB91-00C04F8EE6C0")]
-[global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public class SpMMAudioEnumClass : IEnumSpObjectTokens, SpMMAudioEnum {
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

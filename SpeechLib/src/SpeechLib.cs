@@ -4,14 +4,14 @@ namespace SpeechLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, InterfaceType((short) 1), Guid("6D5140C1-7436-11CE-8034-00AA006009FA")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("6D5140C1-7436-11CE-8034-00AA006009FA")]
     public interface IServiceProvider
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoteQueryService([In] ref Guid guidService, [In] ref Guid riid, [MarshalAs(UnmanagedType.IUnknown)] out object ppvObject);
     }
 
-    [ComImport, Guid("C05C768F-FAE8-4EC2-8E07-338321C12452"), InterfaceType((short) 1), TypeLibType((short) 0x200)]
+    [ComImport, Guid("C05C768F-FAE8-4EC2-8E07-338321C12452"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FRestricted)]
     [ComConversionLoss]
     public interface ISpAudio : ISpStreamFormat
     {
@@ -63,7 +63,7 @@ namespace SpeechLib
         void SetBufferNotifySize(uint cbSize);
     }
 
-    [ComImport, Guid("14056581-E16C-11D2-BB90-00C04F8EE6C0"), InterfaceType((short) 1), TypeLibType((short) 0x200)]
+    [ComImport, Guid("14056581-E16C-11D2-BB90-00C04F8EE6C0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FRestricted)]
     public interface ISpDataKey
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -92,7 +92,7 @@ namespace SpeechLib
         void EnumValues(uint Index, [MarshalAs(UnmanagedType.LPWStr)] out string ppszValueName);
     }
 
-    [ComImport, InterfaceType((short) 1), Guid("BE7A9CC9-5F9E-11D2-960F-00C04F8EE628"), TypeLibType((short) 0x200)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("BE7A9CC9-5F9E-11D2-960F-00C04F8EE628"), TypeLibType(TypeLibTypeFlags.FRestricted)]
     public interface ISpEventSink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -101,7 +101,7 @@ namespace SpeechLib
         void GetEventInterest(out ulong pullEventInterest);
     }
 
-    [ComImport, Guid("BE7A9CCE-5F9E-11D2-960F-00C04F8EE628"), InterfaceType((short) 1), TypeLibType((short) 0x200)]
+    [ComImport, Guid("BE7A9CCE-5F9E-11D2-960F-00C04F8EE628"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FRestricted)]
     public interface ISpEventSource : ISpNotifySource
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -126,7 +126,7 @@ namespace SpeechLib
         void GetInfo(out SPEVENTSOURCEINFO pInfo);
     }
 
-    [ComImport, Guid("8137828F-591A-4A42-BE58-49EA7EBAAC68"), TypeLibType((short) 0x200), InterfaceType((short) 1)]
+    [ComImport, Guid("8137828F-591A-4A42-BE58-49EA7EBAAC68"), TypeLibType(TypeLibTypeFlags.FRestricted), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISpGrammarBuilder
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -147,7 +147,7 @@ namespace SpeechLib
         void Commit(uint dwReserved);
     }
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x200), Guid("DA41A7C2-5383-4DB2-916B-6C1719E3DB58")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FRestricted), Guid("DA41A7C2-5383-4DB2-916B-6C1719E3DB58")]
     public interface ISpLexicon
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -164,7 +164,7 @@ namespace SpeechLib
         void GetWords([In] uint dwFlags, [In, Out] ref uint pdwGeneration, [In, Out] ref uint pdwCookie, [In, Out] ref SPWORDLIST pWordList);
     }
 
-    [ComImport, Guid("15806F6E-1D70-4B48-98E6-3B1A007509AB"), TypeLibType((short) 0x200), InterfaceType((short) 1)]
+    [ComImport, Guid("15806F6E-1D70-4B48-98E6-3B1A007509AB"), TypeLibType(TypeLibTypeFlags.FRestricted), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISpMMSysAudio : ISpAudio
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -225,7 +225,7 @@ namespace SpeechLib
         void SetLineId(uint uLineId);
     }
 
-    [ComImport, TypeLibType((short) 0x200), Guid("259684DC-37C3-11D2-9603-00C04F8EE628"), InterfaceType((short) 1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FRestricted), Guid("259684DC-37C3-11D2-9603-00C04F8EE628"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISpNotifySink
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

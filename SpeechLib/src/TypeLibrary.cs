@@ -13,7 +13,7 @@ namespace SpeechLib {
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual string GetDescription([In] int Locale=0);
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(5)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual void SetId(
@@ -34,13 +34,13 @@ namespace SpeechLib {
       [In] [Optional] [MarshalAs(UnmanagedType.IUnknown)] [IUnknownConstant] object pUnkOuter,
       [In] SpeechTokenContext ClsContext=SpeechTokenContext.STCAll);
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(8)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual void Remove([In, MarshalAs(UnmanagedType.BStr)] string ObjectStorageCLSID);
 
     [return: MarshalAs(UnmanagedType.BStr)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(9)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual string GetStorageFileName(
@@ -49,7 +49,7 @@ namespace SpeechLib {
       [In, MarshalAs(UnmanagedType.BStr)] string FileName,
       [In] SpeechTokenShellFolder Folder);
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(10)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual void RemoveStorageFileName(
@@ -57,7 +57,7 @@ namespace SpeechLib {
       [In, MarshalAs(UnmanagedType.BStr)] string KeyName,
       [In] bool DeleteFile);
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(11)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual bool IsUISupported(
@@ -65,7 +65,7 @@ namespace SpeechLib {
       [Optional, DefaultParameterValue(""), In] [MarshalAs(UnmanagedType.Struct)] ref object ExtraData,
       [In] [Optional] [MarshalAs(UnmanagedType.IUnknown)] [IUnknownConstant] object Object);
 
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(12)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual void DisplayUI(
