@@ -14,10 +14,8 @@ namespace SpeechLib
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint tmp = null;
             Guid g = new Guid(new byte[] { 0x42, 0xcb, 0x8f, 0x7b, 0x9d, 0x0e, 0x00, 0x4f, 0xa0, 0x48, 0x7b, 0x04, 0xd6, 0x17, 0x9d, 0x3d });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_StartStream(_ISpeechRecoContextEvents_StartStreamEventHandler handler)
