@@ -1216,15 +1216,12 @@ namespace PadSubmitAssistant
         private void fillCategory(string id, string optionText)
         {
             HtmlElement aCategory = webBrowser1.Document.GetElementById(id);
-            if (aCategory != null)
-            {
-                // Setting the value directly selects the matching option when an option's value
-                // equals the text.
-                aCategory.SetAttribute("value", optionText);
-            }
             // Options elsewhere on the page belong to other lists, so none of them is touched.
             if (aCategory == null)
                 return;
+            // Setting the value directly selects the matching option when an option's value
+            // equals the text.
+            aCategory.SetAttribute("value", optionText);
            
             bool isOptionSelected = false;
             foreach (HtmlElement item in aCategory.GetElementsByTagName("option"))
@@ -1283,16 +1280,13 @@ namespace PadSubmitAssistant
                 }
             }
             // Invoking onchange runs any page script tied to the list; a failure there is ignored.
-            if (aCategory != null)
+            try
             {
-                try
-                {
-                    aCategory.InvokeMember("onchange");
-                }
-                catch
-                {
+                aCategory.InvokeMember("onchange");
+            }
+            catch
+            {
 
-                }
             }
         }
 
